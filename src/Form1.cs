@@ -185,17 +185,17 @@ namespace WindowsFormsApp1
             DateTime modificationDate;
             var modified = "";
 
-            var TaskRegistrationTimeString = "";
-            var command = "";
+            var TaskRegistrationTimeString = "-";
+            var command = "-";
             int commandnumber = 0;
-            var author = "";
+            var author = "-";
             var arguments = "";
-            var description = "";
+            var description = "-";
             var hidden = "No";
 
-            string WakeToTun = "";
-            string runonlyifidle = "";
-            string stopifgoingonbatteries = "";
+            string WakeToTun = "No (by default)";
+            string runonlyifidle = "No (by default)";
+            string stopifgoingonbatteries = "Yes (Yes default)";
             string runonlyifnetwork = "No";
 
             bool TaskStatus = false;
@@ -214,7 +214,7 @@ namespace WindowsFormsApp1
 
             string userID = ""; //the name of the user for which you want to trigger the task
 
-            string runlevel = "";
+            string runlevel = "-";
 
             string repetitionInterval = "-";
             string durationValue = "";
@@ -225,7 +225,7 @@ namespace WindowsFormsApp1
             bool ScheduledByWeek = false;
 
             bool weekDaysOfWeekSelected = false;
-            string WeeksOfTask = "";
+            string WeeksOfTask = "-";
             int DaysOfWeekCounter = 0;
             string ScheduledByWeek2 = "";
             bool ScheduledByMonth = false;

@@ -72,6 +72,21 @@ namespace TaskSchedulerParser.Tests
         }
 
         [Fact]
+        public void Parse_TasksWithoutSettings_AllGetTheDefaults()
+        {
+            WriteTask("First", Plain("a.exe"));
+            WriteTask("Second", Plain("b.exe"));
+
+            OpenAndParse();
+
+            var headers = new[] { "Task Registration Time (UTC)", "Scheduled by week", "Wake the computer to start", "Run only if the computer is idle",
+                "Stop if going on batteries", "Run Level", "Description" };
+            var defaults = new[] { "-", "-", "No (by default)", "No (by default)", "Yes (Yes default)", "-", "-" };
+            Assert.Equal(defaults, headers.Select(h => Cell(Grid.Rows[0], h)));
+            Assert.Equal(defaults, headers.Select(h => Cell(Grid.Rows[1], h)));
+        }
+
+        [Fact]
         public void Parse_TimeAndMonthTriggers()
         {
             WriteTask("Monthly", @"
