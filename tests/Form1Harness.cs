@@ -50,7 +50,7 @@ namespace TaskSchedulerParser.Tests
             var xml = "<?xml version=\"1.0\" encoding=\"UTF-16\"?>\n"
                 + "<Task version=\"1.2\" xmlns=\"http://schemas.microsoft.com/windows/2004/02/mit/task\">\n"
                 + body.Trim('\r', '\n') + "\n</Task>\n";
-            System.IO.File.WriteAllText(file, xml.Replace("\r\n", "\n").Replace("\n", "\r\n"), Encoding.Unicode);
+            File.WriteAllText(file, xml.Replace("\r\n", "\n").Replace("\n", "\r\n"), Encoding.Unicode);
             return file;
         }
 

@@ -46,9 +46,9 @@ namespace TaskSchedulerParser.Tests
         public void Parse_MakesARowPerTaskInAllSubfoldersAndCountsTheRest()
         {
             var file = WriteTask(@"sub/Updater", Updater);
-            System.IO.File.SetLastWriteTimeUtc(file, new DateTime(2023, 5, 6, 7, 8, 9, DateTimeKind.Utc));
+            File.SetLastWriteTimeUtc(file, new DateTime(2023, 5, 6, 7, 8, 9, DateTimeKind.Utc));
             WriteTask("Defrag", Plain(@"%windir%\system32\defrag.exe"));
-            System.IO.File.WriteAllText(Path.Combine(Dir, "notes.txt"), "not a task");
+            File.WriteAllText(Path.Combine(Dir, "notes.txt"), "not a task");
 
             OpenAndParse();
 
@@ -227,7 +227,7 @@ namespace TaskSchedulerParser.Tests
             SaveAs(report);
             Call("hTMLReportToolStripMenuItem_Click");
 
-            var html = System.IO.File.ReadAllText(report);
+            var html = File.ReadAllText(report);
             Assert.StartsWith("<table", html);
             Assert.Contains("<th style='background-color: #B8DBFD;border: 1px solid #ccc'>Task Registration Time (UTC)</th>", html);
             Assert.Contains("<td style='width:120px;border: 1px solid #ccc'>Updates things, daily</td>", html);
@@ -254,7 +254,7 @@ namespace TaskSchedulerParser.Tests
             SaveAs(report);
             Call("cSVFileToolStripMenuItem_Click");
 
-            var lines = System.IO.File.ReadAllText(report).Split(new[] { "\r\n" }, StringSplitOptions.None);
+            var lines = File.ReadAllText(report).Split(new[] { "\r\n" }, StringSplitOptions.None);
             Assert.StartsWith("Task Name,Task Registration Time (UTC),", lines[0]);
             Assert.StartsWith("Updater,2021-03-04 10:20:30,", lines[1]);
             Assert.Contains(@",C:\Users\bob\AppData\Local\evil.exe ;cmd.exe,", lines[1]);
