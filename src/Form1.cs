@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -270,7 +271,7 @@ namespace WindowsFormsApp1
                 return;
             }
 
-            foreach (string file in Directory.GetFiles(path, "*", SearchOption.AllDirectories))
+            foreach (string file in GetReadableFiles(path))
             {
                 try
                 {
@@ -283,9 +284,8 @@ namespace WindowsFormsApp1
                             var checktask = new Byte[11];
 
                             checktask = br.ReadBytes(11);
-                            if (checktask[0] == 255 && checktask[1] == 254 && checktask[2] == 60 && checktask[3] == 0 && checktask[4] == 63 && checktask[5] == 0 && checktask[6] == 120 && checktask[7] == 0 && checktask[8] == 109 && checktask[9] == 0 && checktask[10] == 108)
+                            if (checktask.Length == 11 && checktask[0] == 255 && checktask[1] == 254 && checktask[2] == 60 && checktask[3] == 0 && checktask[4] == 63 && checktask[5] == 0 && checktask[6] == 120 && checktask[7] == 0 && checktask[8] == 109 && checktask[9] == 0 && checktask[10] == 108)
                             {
-                                filecounter++;
                                 modificationDate = System.IO.File.GetLastWriteTimeUtc(file);
                                 modified = modificationDate.ToString("yyyy-MM-dd HH:mm:ss");
 
@@ -1264,6 +1264,7 @@ namespace WindowsFormsApp1
                                 }
 
 
+                                filecounter++;
                                 dataGridView1.Rows.Add(Path.GetFileName(file), TaskRegistrationTimeString, modified, author, commandnumber, command, arguments, hidden, triggerString, triggersTotalCounter, CalendarTriggerStartBoundary, CalendarTriggerEndBoundary, userID, RunOnceOnString, ScheduledByDay, WeeksOfTask + ScheduledByWeek2, ScheduledByMonthCheckBoxValue, intervalOfExecution, durationOfExecution, runonlyifnetwork, WakeToTun, runonlyifidle, stopifgoingonbatteries, runlevel, description, file );
                                 dataGridView1.ClearSelection();//workaround
                             }
@@ -1282,7 +1283,15 @@ namespace WindowsFormsApp1
                     {
                         fs.Close();
                     }
-
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("{0} Exception caught.", ex);
+                    filenotparsed++;
+                    textBox1.AppendText(DateTime.Now.ToString() + " [-] File: \"" + file + "\" not parsed: " + ex.Message + "\r\n");
+                }
+                finally
+                {
                     author = "-";
                     command = "-";
                     commandnumber = 0;
@@ -1332,10 +1341,6 @@ namespace WindowsFormsApp1
                     durationOfExecution = "-";
 
                 }
-                catch (Exception ex)
-                {
-                    Console.WriteLine("{0} Exception caught.", ex);
-                }
 
             }
 
@@ -1353,6 +1358,23 @@ namespace WindowsFormsApp1
             label6.Text = filenotparsed.ToString();
 
             LookForAnomaly();
+        }
+
+        //files of the folder and its subfolders, leaving out the folders that can't be read
+        private List<string> GetReadableFiles(string folder)
+        {
+            List<string> files = new List<string>();
+            try
+            {
+                files.AddRange(Directory.GetFiles(folder));
+                foreach (string subfolder in Directory.GetDirectories(folder))
+                    files.AddRange(GetReadableFiles(subfolder));
+            }
+            catch (UnauthorizedAccessException)
+            {
+                textBox1.AppendText(DateTime.Now.ToString() + " [-] Folder: \"" + folder + "\" not parsed, access denied.\r\n");
+            }
+            return files;
         }
 
        

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WindowsFormsApp1;
 using Xunit;
@@ -10,6 +11,9 @@ namespace TaskSchedulerParser.Tests
 {
     public class Form1Tests : Form1Harness
     {
+        [DllImport("libc")] static extern int seteuid(int uid);
+        [DllImport("libc")] static extern int chmod(string path, int mode);
+
         [Fact]
         public void Start_ShowsForm1WithIconAndMenuImages()
         {
@@ -45,12 +49,19 @@ namespace TaskSchedulerParser.Tests
         [Fact]
         public void Parse_MakesARowPerTaskInAllSubfoldersAndCountsTheRest()
         {
-            var file = WriteTask(@"sub/Updater", Updater);
+            // Each folder's files come before its subfolders: Defrag is parsed right after Broken.
+            var file = WriteTask(@"sub/more/Updater", Updater);
             File.SetLastWriteTimeUtc(file, new DateTime(2023, 5, 6, 7, 8, 9, DateTimeKind.Utc));
-            WriteTask("Defrag", Plain(@"%windir%\system32\defrag.exe"));
-            File.WriteAllText(Path.Combine(Dir, "notes.txt"), "not a task");
+            WriteTask("sub/Defrag", Plain(@"%windir%\system32\defrag.exe"));
+            File.WriteAllText(Path.Combine(Dir, "sub/more/notes.txt"), "not a task");
+            WriteTask("Broken", "  <RegistrationInfo>\n    <Description>Stale</Description>\n    <Date>not a date</Date>\n  </RegistrationInfo>");
+            File.WriteAllBytes(Path.Combine(Dir, "sub/more/Cut"), File.ReadAllBytes(file).Take(10).ToArray());
+            WriteTask("sub/locked/Hidden", Plain("hidden.exe"));
+            chmod(Path.Combine(Dir, "sub/locked"), 0);
 
-            OpenAndParse();
+            seteuid(65534); // as a user who may not read the locked folder
+            try { OpenAndParse(); }
+            finally { seteuid(0); }
 
             var row = Row("Updater");
             var expected = new[]
@@ -66,9 +77,14 @@ namespace TaskSchedulerParser.Tests
                 "Description=Updates things, daily", "File=" + file,
             };
             Assert.Equal(expected, expected.Select(e => e.Split('=')[0]).Select(h => h + "=" + Cell(row, h)));
+            Assert.Equal("-", Cell(Row("Defrag"), "Description"));
             Assert.Equal(2, Grid.Rows.Count);
-            Assert.Equal(new[] { "2", "3", "1" }, new[] { "labelNumber", "label4", "label6" }.Select(l => Get<Label>(l).Text));
-            Assert.Contains("notes.txt\" not parsed", Get<TextBox>("textBox1").Text);
+            Assert.Equal(new[] { "2", "3", "3" }, new[] { "labelNumber", "label4", "label6" }.Select(l => Get<Label>(l).Text));
+            var log = Get<TextBox>("textBox1").Text;
+            Assert.Contains("notes.txt\" not parsed", log);
+            Assert.Contains("Cut\" not parsed, it does not seem to be a Windows Task file.", log);
+            Assert.Contains("Broken\" not parsed: ", log);
+            Assert.Contains("locked\" not parsed, access denied.", log);
         }
 
         [Fact]
