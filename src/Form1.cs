@@ -59,20 +59,20 @@ namespace WindowsFormsApp1
         {
             //Tasks whose command contains AppData or Temp are highlighted (color: SandyBrown)
 
-            int numberwithoutsuccess = 0;
+            int rowindex = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
 
-                string command = dataGridView1.Rows[numberwithoutsuccess].Cells[5].Value.ToString();
+                string command = dataGridView1.Rows[rowindex].Cells[5].Value.ToString();
 
                 if (command.ToLower().Contains("appdata") | command.ToLower().Contains("temp") )
                 {
-                    dataGridView1.Rows[numberwithoutsuccess].DefaultCellStyle.BackColor = System.Drawing.Color.SandyBrown;
-                    dataGridView1.Rows[numberwithoutsuccess].DefaultCellStyle.ForeColor = System.Drawing.Color.White;
+                    dataGridView1.Rows[rowindex].DefaultCellStyle.BackColor = System.Drawing.Color.SandyBrown;
+                    dataGridView1.Rows[rowindex].DefaultCellStyle.ForeColor = System.Drawing.Color.White;
                 }
 
-                numberwithoutsuccess++;
+                rowindex++;
 
             }
         }
@@ -130,14 +130,14 @@ namespace WindowsFormsApp1
         public void Clear()
         {
 
-            int numberwithoutsuccess = 0;
+            int rowindex = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                dataGridView1.Rows[numberwithoutsuccess].DefaultCellStyle.BackColor = System.Drawing.Color.White;
-                dataGridView1.Rows[numberwithoutsuccess].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+                dataGridView1.Rows[rowindex].DefaultCellStyle.BackColor = System.Drawing.Color.White;
+                dataGridView1.Rows[rowindex].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
 
-                numberwithoutsuccess++;
+                rowindex++;
 
             }
         }
@@ -1677,52 +1677,52 @@ namespace WindowsFormsApp1
 
         private void Hide_Click(object sender, EventArgs e)
         {
-            int numberwithoutsuccess = 0;
+            int rowindex = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                if (dataGridView1.Rows[numberwithoutsuccess].DefaultCellStyle.BackColor != System.Drawing.Color.SandyBrown)
+                if (dataGridView1.Rows[rowindex].DefaultCellStyle.BackColor != System.Drawing.Color.SandyBrown)
                 {
-                    dataGridView1.Rows[numberwithoutsuccess].Visible = false;
+                    dataGridView1.Rows[rowindex].Visible = false;
                 }
 
-                numberwithoutsuccess++;
+                rowindex++;
 
             }
         }
 
         private void button1_Click_1(object sender, EventArgs e)
         {
-            int numberwithoutsuccess = 0;
+            int rowindex = 0;
 
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
 
                 
-                dataGridView1.Rows[numberwithoutsuccess].Visible = true;
+                dataGridView1.Rows[rowindex].Visible = true;
 
-                numberwithoutsuccess++;
+                rowindex++;
 
             }
         }
 
         private void textBox2_TextChanged(object sender, EventArgs e)
         {
-            int numberwithoutsuccess = 0;
+            int rowindex = 0;
             string readText = textBox2.Text;
 
 
             if(readText.Length == 0)
             {
-                numberwithoutsuccess = 0;
+                rowindex = 0;
 
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
 
 
-                    dataGridView1.Rows[numberwithoutsuccess].Visible = true;
+                    dataGridView1.Rows[rowindex].Visible = true;
 
-                    numberwithoutsuccess++;
+                    rowindex++;
 
                 }
 
@@ -1732,15 +1732,15 @@ namespace WindowsFormsApp1
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
 
-                if (!dataGridView1.Rows[numberwithoutsuccess].Cells[5].Value.ToString().ToLower().Contains(readText.ToLower()))
+                if (!dataGridView1.Rows[rowindex].Cells[5].Value.ToString().ToLower().Contains(readText.ToLower()))
                 {
 
-                    dataGridView1.Rows[numberwithoutsuccess].Visible = false;
+                    dataGridView1.Rows[rowindex].Visible = false;
                 } else
                 {
-                    dataGridView1.Rows[numberwithoutsuccess].Visible = true;
+                    dataGridView1.Rows[rowindex].Visible = true;
                 }
-                    numberwithoutsuccess++;
+                    rowindex++;
 
             }
             }
