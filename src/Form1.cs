@@ -81,21 +81,21 @@ namespace WindowsFormsApp1
         {
             var repetition = "";
 
-            Regex hourR = new Regex(@"(?<seconds>\d+)S");
+            Regex secondR = new Regex(@"(?<seconds>\d+)S");
             Regex minuteR = new Regex(@"(?<minutes>\d+)M");
-            Regex hourR2 = new Regex(@"(?<hours>\d+)H");
+            Regex hourR = new Regex(@"(?<hours>\d+)H");
             Regex dayR = new Regex(@"(?<days>\d+)D");
 
             Match dayPart = dayR.Match(RepetitionValue);
             if (dayPart.Groups["days"].Value.Length > 0) repetition += dayPart.Groups["days"].Value + " day(s) ";
 
-            Match hourPart = hourR2.Match(RepetitionValue);
+            Match hourPart = hourR.Match(RepetitionValue);
             if (hourPart.Groups["hours"].Value.Length > 0) repetition += hourPart.Groups["hours"].Value + " hour(s) ";
 
             Match minutePart = minuteR.Match(RepetitionValue);
             if (minutePart.Groups["minutes"].Value.Length > 0) repetition += minutePart.Groups["minutes"].Value + " minute(s) ";
 
-            Match secondPart = hourR.Match(RepetitionValue);
+            Match secondPart = secondR.Match(RepetitionValue);
             if (secondPart.Groups["seconds"].Value.Length > 0) repetition += secondPart.Groups["seconds"].Value + " second(s)";
 
             return repetition;
@@ -106,21 +106,21 @@ namespace WindowsFormsApp1
         {
             var duration = "";
 
-            Regex hourR = new Regex(@"(?<seconds>\d+)S");
+            Regex secondR = new Regex(@"(?<seconds>\d+)S");
             Regex minuteR = new Regex(@"(?<minutes>\d+)M");
-            Regex hourR2 = new Regex(@"(?<hours>\d+)H");
+            Regex hourR = new Regex(@"(?<hours>\d+)H");
             Regex dayR = new Regex(@"(?<days>\d+)D");
 
             Match dayPart = dayR.Match(DurationValue);
             if (dayPart.Groups["days"].Value.Length > 0) duration += dayPart.Groups["days"].Value + " day(s) ";
 
-            Match hourPart = hourR2.Match(DurationValue);
+            Match hourPart = hourR.Match(DurationValue);
             if (hourPart.Groups["hours"].Value.Length > 0) duration += hourPart.Groups["hours"].Value + " hour(s) ";
 
             Match minutePart = minuteR.Match(DurationValue);
             if (minutePart.Groups["minutes"].Value.Length > 0) duration += minutePart.Groups["minutes"].Value + " minute(s) ";
 
-            Match secondPart = hourR.Match(DurationValue);
+            Match secondPart = secondR.Match(DurationValue);
             if (secondPart.Groups["seconds"].Value.Length > 0) duration += secondPart.Groups["seconds"].Value + " second(s)";
 
             return duration;
