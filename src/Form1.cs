@@ -194,7 +194,7 @@ namespace WindowsFormsApp1
             var description = "-";
             var hidden = "No";
 
-            string WakeToTun = "No (by default)";
+            string waketorun = "No (by default)";
             string runonlyifidle = "No (by default)";
             string stopifgoingonbatteries = "Yes (Yes default)";
             string runonlyifnetwork = "No";
@@ -208,7 +208,7 @@ namespace WindowsFormsApp1
             bool registration = false;
             bool idle = false;
             bool specifictime = false;
-            bool even = false;
+            bool eventtrigger = false;
             bool logon = false;
             bool sessionstatechange = false;
             bool calendar = false;
@@ -562,7 +562,7 @@ namespace WindowsFormsApp1
                                         {
                                             triggersTotalCounter++;
 
-                                            even = true;
+                                            eventtrigger = true;
                                             triggerString = "Event";
 
                                             XmlReader boottrigger = xmlReader.ReadSubtree();
@@ -1121,7 +1121,7 @@ namespace WindowsFormsApp1
                                                 triggerString += "Specififc Time";
                                             }
 
-                                            if (even)
+                                            if (eventtrigger)
                                             {
                                                 if (triggerString.Length > 1)
                                                     triggerString += ", ";
@@ -1170,14 +1170,14 @@ namespace WindowsFormsApp1
                                         if (xmlReader.Name == "WakeToRun")
                                         {
                                             xmlReader.Read();
-                                            WakeToTun = xmlReader.Value;
-                                            if (WakeToTun.ToLower().Contains("true"))
+                                            waketorun = xmlReader.Value;
+                                            if (waketorun.ToLower().Contains("true"))
                                             {
-                                                WakeToTun = "Yes";
+                                                waketorun = "Yes";
                                             }
                                             else
                                             {
-                                                WakeToTun = "No";
+                                                waketorun = "No";
                                             }
                                         }
 
@@ -1214,14 +1214,14 @@ namespace WindowsFormsApp1
                                         if (xmlReader.Name == "WakeToRun")
                                         {
                                             xmlReader.Read();
-                                            WakeToTun = xmlReader.Value;
-                                            if (WakeToTun.ToLower().Contains("true"))
+                                            waketorun = xmlReader.Value;
+                                            if (waketorun.ToLower().Contains("true"))
                                             {
-                                                WakeToTun = "Yes";
+                                                waketorun = "Yes";
                                             }
                                             else
                                             {
-                                                WakeToTun = "No";
+                                                waketorun = "No";
                                             }
                                         }
 
@@ -1265,7 +1265,7 @@ namespace WindowsFormsApp1
 
 
                                 filecounter++;
-                                dataGridView1.Rows.Add(Path.GetFileName(file), TaskRegistrationTimeString, modified, author, commandnumber, command, arguments, hidden, triggerString, triggersTotalCounter, CalendarTriggerStartBoundary, CalendarTriggerEndBoundary, userID, RunOnceOnString, ScheduledByDay, WeeksOfTask + ScheduledByWeek2, ScheduledByMonthCheckBoxValue, intervalOfExecution, durationOfExecution, runonlyifnetwork, WakeToTun, runonlyifidle, stopifgoingonbatteries, runlevel, description, file );
+                                dataGridView1.Rows.Add(Path.GetFileName(file), TaskRegistrationTimeString, modified, author, commandnumber, command, arguments, hidden, triggerString, triggersTotalCounter, CalendarTriggerStartBoundary, CalendarTriggerEndBoundary, userID, RunOnceOnString, ScheduledByDay, WeeksOfTask + ScheduledByWeek2, ScheduledByMonthCheckBoxValue, intervalOfExecution, durationOfExecution, runonlyifnetwork, waketorun, runonlyifidle, stopifgoingonbatteries, runlevel, description, file );
                                 dataGridView1.ClearSelection();//workaround
                             }
                             else
@@ -1298,7 +1298,7 @@ namespace WindowsFormsApp1
                     arguments = "";
                     description = "-";
                     hidden = "No";
-                    WakeToTun = "No (by default)";
+                    waketorun = "No (by default)";
                     runonlyifidle = "No (by default)";
                     stopifgoingonbatteries = "Yes (Yes default)";
 
@@ -1309,7 +1309,7 @@ namespace WindowsFormsApp1
                     registration = false;
                     idle = false;
                     specifictime = false;
-                    even = false;
+                    eventtrigger = false;
                     logon = false;
                     userID = "";
                     sessionstatechange = false;
