@@ -281,9 +281,7 @@ namespace WindowsFormsApp1
                         BinaryReader br = new BinaryReader(fs, new ASCIIEncoding());
                         try
                         {
-                            var checktask = new Byte[11];
-
-                            checktask = br.ReadBytes(11);
+                            var checktask = br.ReadBytes(11);
                             if (checktask.Length == 11 && checktask[0] == 255 && checktask[1] == 254 && checktask[2] == 60 && checktask[3] == 0 && checktask[4] == 63 && checktask[5] == 0 && checktask[6] == 120 && checktask[7] == 0 && checktask[8] == 109 && checktask[9] == 0 && checktask[10] == 108)
                             {
                                 modificationDate = System.IO.File.GetLastWriteTimeUtc(file);
@@ -1411,10 +1409,9 @@ namespace WindowsFormsApp1
             string message = "It is fully free software created by Alex Sample.\r\n\r\nIcons made by Pixel perfect from www.flaticon.com";
             string caption = "TaskSchedulerParser - About";
             MessageBoxButtons buttons = MessageBoxButtons.OK;
-            DialogResult result;
 
             // Displays the MessageBox.
-            result = MessageBox.Show(message, caption, buttons, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, caption, buttons, MessageBoxIcon.Asterisk);
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
